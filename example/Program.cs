@@ -1,8 +1,6 @@
 // Plays Unity's part from the command line.
-using System.Collections.Generic;
-
-public static class Program {
-	public static void Main(string[] args){
+static class Program {
+	static void Main(string[] args){
 		var flurry = new Flurry{ ANDROID_API_KEY = args[0] };
 		flurry.SendMessage("Awake");
 		flurry.SendMessage("Start");
@@ -12,7 +10,7 @@ public static class Program {
 			}
 			else{
 				string[] pair = arg.Split('=');
-				flurry.logEvent(pair[0], new Dictionary<string, string>{{ "value", pair[1] }});
+				flurry.logEvent(pair[0], new(){{ "value", pair[1] }});
 			}
 		}
 		flurry.SendMessage("OnApplicationQuit");

@@ -32,6 +32,7 @@ public class Flurry : MonoBehaviour {
 		api = ANDROID_API_KEY;
 		if(api == string.Empty){
 			Debug.LogError("Api Key can not be empty");
+			return;
 		}
 		
 
@@ -69,6 +70,11 @@ public class Flurry : MonoBehaviour {
 		}
 	}
 	void Awake(){
+		if(_instance != null){
+			Destroy(this.gameObject);
+			return;
+		}
+		_instance = this;
 		// Keeps this object across scene loads so pause and quit still end the session.
 		DontDestroyOnLoad(this.gameObject);
 	}

@@ -15,10 +15,7 @@ public class FlurryAgent {
 	}
 
 	public void logEvent(string eventId, Dictionary<string, string> parameters){
-		foreach(var parameter in parameters){
-			eventId += " " + parameter.Key + "=" + parameter.Value;
-		}
-		write("event " + eventId);
+		write("event " + eventId + " " + string.Join(" ", parameters));
 	}
 
 	void write(string line){

@@ -5,6 +5,7 @@ namespace UnityEngine;
 
 public class Object {
 	public static void DontDestroyOnLoad(Object target){}
+	public static void Destroy(Object target){}
 }
 
 public class GameObject : Object {}
@@ -13,7 +14,7 @@ public class MonoBehaviour : Object {
 	public GameObject gameObject = new();
 
 	public void SendMessage(string methodName, object value = null){
-		GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, value == null ? null : new[]{ value });
+		GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, value == null ? null : new[]{ value });
 	}
 }
 
