@@ -28,8 +28,6 @@ public class Flurry : MonoBehaviour {
 	
 	public void onStartSession(){	
 		api = ANDROID_API_KEY;
-		
-		api = ANDROID_API_KEY;
 		if(api == string.Empty){
 			Debug.LogError("Api Key can not be empty");
 			return;
